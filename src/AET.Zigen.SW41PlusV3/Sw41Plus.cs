@@ -91,7 +91,7 @@ namespace AET.Zigen.SW41PlusV3
             T values;
             try
             {
-                var request = new HttpRequestMessage(new HttpMethod(method), "http://" + HostName + path);
+                using var request = new HttpRequestMessage(new HttpMethod(method), "http://" + HostName + path);
                 if (body != null) request.Content = new StringContent(body.ToJsonString(), Encoding.UTF8, "application/json");
                 if (Debug != 0) CrestronConsole.PrintLine("SW41Plus {0} {1} {2}", method, path, body?.ToJsonString());
                 string text;
