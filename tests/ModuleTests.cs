@@ -130,8 +130,8 @@ namespace Tests
             host.Set(input, value);
             Assert.Equal(before, host.Out(input + "_F"));
 
-            host.Eventually(() => host.Out(input + "_F") == shown);
-            if (text != null) Assert.Equal(text, host.Out(input + "__DOLLAR__"));
+            // The value and its text are written one after the other on the wait's thread.
+            host.Eventually(() => host.Out(input + "_F") == shown && (text == null || host.Out(input + "__DOLLAR__") == text));
         }
 
         [Fact]

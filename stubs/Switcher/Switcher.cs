@@ -114,7 +114,7 @@ namespace SwitcherStandIn
 
         static JsonObject ReadObject(string body)
         {
-            try { return JsonNode.Parse(body) as JsonObject; }
+            try { return JsonNode.Parse(body, null, new JsonDocumentOptions { AllowDuplicateProperties = false }) as JsonObject; }
             catch (JsonException) { return null; }
         }
 
