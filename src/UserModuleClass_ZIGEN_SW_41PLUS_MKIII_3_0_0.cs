@@ -856,8 +856,8 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 // Every event handler follows the same frame. It takes the event context, does the
                 // work, reports any exception through ObjectCatchHandler so it does not escape to
                 // the signal thread, and releases the context in finally.
-                SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-                SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+                SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 
                 __context__.SourceCodeLine = 126;
@@ -879,8 +879,8 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
         {
         try
         {
-            SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-            SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 128;
@@ -902,8 +902,8 @@ object VIDEO_OUT_OnChange_2 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 132;
@@ -927,8 +927,8 @@ object LOCAL_AUDIO_OnPush_3 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 135;
@@ -947,8 +947,8 @@ object ARC_AUDIO_OnPush_4 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 136;
@@ -971,8 +971,8 @@ object MUTE_OnChange_5 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 138;
@@ -996,8 +996,8 @@ object MUTE_TOGGLE_OnPush_6 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 139;
@@ -1016,8 +1016,8 @@ object MUTE_ON_OnPush_7 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 140;
@@ -1036,8 +1036,8 @@ object MUTE_OFF_OnPush_8 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 141;
@@ -1060,8 +1060,8 @@ object TUNE_MODE_DISABLED_OnPush_9 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 143;
@@ -1080,8 +1080,8 @@ object TUNE_MODE_PRESETS_OnPush_10 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 144;
@@ -1100,8 +1100,8 @@ object TUNE_MODE_EQUALIZER_OnPush_11 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 145;
@@ -1120,8 +1120,8 @@ object TUNE_MODE_TONE_CONTROL_OnPush_12 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 146;
@@ -1144,8 +1144,8 @@ object PRESET_FLAT_OnPush_13 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 148;
@@ -1164,8 +1164,8 @@ object PRESET_ROCK_OnPush_14 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 149;
@@ -1184,8 +1184,8 @@ object PRESET_CLASSICAL_OnPush_15 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 150;
@@ -1204,8 +1204,8 @@ object PRESET_DANCE_OnPush_16 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 151;
@@ -1224,8 +1224,8 @@ object PRESET_ACOUSTIC_OnPush_17 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 152;
@@ -1248,8 +1248,8 @@ object SURROUND_OnChange_18 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 154;
@@ -1268,8 +1268,8 @@ object SURROUND_TOGGLE_OnPush_19 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 155;
@@ -1288,8 +1288,8 @@ object SURROUND_ON_OnPush_20 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 156;
@@ -1308,8 +1308,8 @@ object SURROUND_OFF_OnPush_21 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 157;
@@ -1332,8 +1332,8 @@ object BASS_ENHANCEMENT_OnChange_22 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 159;
@@ -1352,8 +1352,8 @@ object BASS_ENHANCEMENT_TOGGLE_OnPush_23 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 160;
@@ -1372,8 +1372,8 @@ object BASS_ENHANCEMENT_ON_OnPush_24 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 161;
@@ -1392,8 +1392,8 @@ object BASS_ENHANCEMENT_OFF_OnPush_25 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 162;
@@ -1416,8 +1416,8 @@ object BASS_CUT_FREQ80_OnPush_26 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 163;
@@ -1436,8 +1436,8 @@ object BASS_CUT_FREQ100_OnPush_27 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 164;
@@ -1456,8 +1456,8 @@ object BASS_CUT_FREQ125_OnPush_28 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 165;
@@ -1476,8 +1476,8 @@ object BASS_CUT_FREQ150_OnPush_29 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 166;
@@ -1496,8 +1496,8 @@ object BASS_CUT_FREQ175_OnPush_30 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 167;
@@ -1516,8 +1516,8 @@ object BASS_CUT_FREQ200_OnPush_31 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 168;
@@ -1536,8 +1536,8 @@ object BASS_CUT_FREQ225_OnPush_32 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 169;
@@ -1560,8 +1560,8 @@ object HIGH_PASS_OnChange_33 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 172;
@@ -1580,8 +1580,8 @@ object HIGH_PASS_TOGGLE_OnPush_34 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 173;
@@ -1600,8 +1600,8 @@ object HIGH_PASS_ON_OnPush_35 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 174;
@@ -1620,8 +1620,8 @@ object HIGH_PASS_OFF_OnPush_36 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 175;
@@ -1645,8 +1645,8 @@ object BAND115_OnChange_37 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 178;
@@ -1666,8 +1666,8 @@ object BAND330_OnChange_38 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 179;
@@ -1685,8 +1685,8 @@ object BAND990_OnChange_39 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 180;
@@ -1704,8 +1704,8 @@ object BAND3000_OnChange_40 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 181;
@@ -1723,8 +1723,8 @@ object BAND9900_OnChange_41 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 182;
@@ -1742,8 +1742,8 @@ object BASS_OnChange_42 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 184;
@@ -1761,8 +1761,8 @@ object TREBLE_OnChange_43 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 185;
@@ -1784,8 +1784,8 @@ object BASS_LEVEL_OnChange_44 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 187;
@@ -1803,8 +1803,8 @@ object SURROUND_LEVEL_OnChange_45 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 188;
@@ -1826,8 +1826,8 @@ object VOLUME_OnChange_46 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 190;
@@ -1874,8 +1874,8 @@ object BAND115_OnChange_47 ( Object __EventInfo__ )
     {
     try
     {
-        SignalEventArgs __Context__ = (SignalEventArgs)__EventInfo__;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__Context__);
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 193;
