@@ -1638,7 +1638,7 @@ object HIGH_PASS_OFF_OnPush_36 ( Object __EventInfo__ )
 
 /// <summary>
 /// Level inputs only store the new value and do not send it. Sending is left to the wait started by
-/// BAND115_OnChange_47, which is also registered on this input. This way a ramp does not produce
+/// ANY_LEVEL_OnChange_47, which is also registered on this input. This way a ramp does not produce
 /// one device command per step.
 /// </summary>
 object BAND115_OnChange_37 ( Object __EventInfo__ )
@@ -1867,10 +1867,10 @@ public void UPDATEANALOGWAIT_CallbackFn( object stateInfo )
 }
 
 /// <summary>
-/// Shared by all ten level inputs, despite its name: volume, surround level, bass level, the five
+/// Shared by all ten level inputs: volume, surround level, bass level, the five
 /// bands, bass and treble. Wait times are in hundredths of a second, so 15 means 150 ms.
 /// </summary>
-object BAND115_OnChange_47 ( Object __EventInfo__ )
+object ANY_LEVEL_OnChange_47 ( Object __EventInfo__ )
     {
     try
     {
@@ -2344,19 +2344,19 @@ public override void LogosSplusInitialize()
     SURROUND_LEVEL.OnAnalogChange.Add( new InputChangeHandlerWrapper( SURROUND_LEVEL_OnChange_45, false ) );
     VOLUME.OnAnalogChange.Add( new InputChangeHandlerWrapper( VOLUME_OnChange_46, false ) );
     // This is the second handler on each of the ten level inputs, and all of them point at
-    // BAND115_OnChange_47, so any level change restarts the same named wait. A new level input
+    // ANY_LEVEL_OnChange_47, so any level change restarts the same named wait. A new level input
     // needs both a storing handler above and a line here. Without the line here, its value is
     // stored but no Send follows the change.
-    BAND115.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    BAND3000.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    BAND330.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    BAND990.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    BAND9900.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    BASS.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    BASS_LEVEL.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    SURROUND_LEVEL.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    TREBLE.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
-    VOLUME.OnAnalogChange.Add( new InputChangeHandlerWrapper( BAND115_OnChange_47, false ) );
+    BAND115.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    BAND3000.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    BAND330.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    BAND990.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    BAND9900.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    BASS.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    BASS_LEVEL.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    SURROUND_LEVEL.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    TREBLE.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
+    VOLUME.OnAnalogChange.Add( new InputChangeHandlerWrapper( ANY_LEVEL_OnChange_47, false ) );
     
     _SplusNVRAM.PopulateCustomAttributeList( true );
     
