@@ -320,7 +320,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 82;
-                LOCAL_AUDIO_F  .Value = (ushort) ( VALUE ) ; 
+                LOCAL_AUDIO_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -333,7 +333,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 83;
-                ARC_AUDIO_F  .Value = (ushort) ( VALUE ) ; 
+                ARC_AUDIO_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -346,7 +346,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 84;
-                MUTE_F  .Value = (ushort) ( VALUE ) ; 
+                MUTE_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -359,7 +359,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 85;
-                VOLUME_F  .Value = (ushort) ( VALUE ) ; 
+                VOLUME_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -372,7 +372,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 86;
-                TUNE_MODE_DISABLED_F  .Value = (ushort) ( VALUE ) ; 
+                TUNE_MODE_DISABLED_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -385,7 +385,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 87;
-                TUNE_MODE_PRESETS_F  .Value = (ushort) ( VALUE ) ; 
+                TUNE_MODE_PRESETS_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -398,7 +398,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 88;
-                TUNE_MODE_EQUALIZER_F  .Value = (ushort) ( VALUE ) ; 
+                TUNE_MODE_EQUALIZER_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -411,7 +411,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 89;
-                TUNE_MODE_TONE_CONTROL_F  .Value = (ushort) ( VALUE ) ; 
+                TUNE_MODE_TONE_CONTROL_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -424,7 +424,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 90;
-                PRESET_FLAT_F  .Value = (ushort) ( VALUE ) ; 
+                PRESET_FLAT_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -437,7 +437,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 91;
-                PRESET_ROCK_F  .Value = (ushort) ( VALUE ) ; 
+                PRESET_ROCK_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -450,7 +450,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 92;
-                PRESET_CLASSICAL_F  .Value = (ushort) ( VALUE ) ; 
+                PRESET_CLASSICAL_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -463,7 +463,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 93;
-                PRESET_DANCE_F  .Value = (ushort) ( VALUE ) ; 
+                PRESET_DANCE_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -476,7 +476,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 94;
-                PRESET_ACOUSTIC_F  .Value = (ushort) ( VALUE ) ; 
+                PRESET_ACOUSTIC_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -680,7 +680,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 109;
-                SURROUND_F  .Value = (ushort) ( VALUE ) ; 
+                SURROUND_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -696,7 +696,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 110;
-                SURROUND_LEVEL_F  .Value = (ushort) ( VALUE ) ; 
+                SURROUND_LEVEL_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -709,7 +709,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 111;
-                BASS_ENHANCEMENT_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_ENHANCEMENT_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -722,7 +722,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 112;
-                BASS_LEVEL_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_LEVEL_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -735,7 +735,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 113;
-                BASS_CUT_FREQ80_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_CUT_FREQ80_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -748,7 +748,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 114;
-                BASS_CUT_FREQ100_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_CUT_FREQ100_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -761,7 +761,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 115;
-                BASS_CUT_FREQ125_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_CUT_FREQ125_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -774,7 +774,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 116;
-                BASS_CUT_FREQ150_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_CUT_FREQ150_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -787,7 +787,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 117;
-                BASS_CUT_FREQ175_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_CUT_FREQ175_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -800,7 +800,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 118;
-                BASS_CUT_FREQ200_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_CUT_FREQ200_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -813,7 +813,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 119;
-                BASS_CUT_FREQ225_F  .Value = (ushort) ( VALUE ) ; 
+                BASS_CUT_FREQ225_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -826,7 +826,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 120;
-                HIGH_PASS_F  .Value = (ushort) ( VALUE ) ; 
+                HIGH_PASS_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -839,7 +839,7 @@ namespace UserModule_ZIGEN_SW_41PLUS_MKIII_3_0_0
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 121;
-                VIDEO_OUT_F  .Value = (ushort) ( VALUE ) ; 
+                VIDEO_OUT_F  .Value = VALUE ; 
                 
             }
             finally { ObjectFinallyHandler(); }
@@ -1021,7 +1021,7 @@ object MUTE_ON_OnPush_7 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 140;
-        AUDIOSETTINGS . Mute = (ushort) ( 1 ) ; __context__.SourceCodeLine = 140;
+        AUDIOSETTINGS . Mute = 1 ; __context__.SourceCodeLine = 140;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1041,7 +1041,7 @@ object MUTE_OFF_OnPush_8 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 141;
-        AUDIOSETTINGS . Mute = (ushort) ( 0 ) ; __context__.SourceCodeLine = 141;
+        AUDIOSETTINGS . Mute = 0 ; __context__.SourceCodeLine = 141;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1293,7 +1293,7 @@ object SURROUND_ON_OnPush_20 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 156;
-        AUDIOSETTINGS . Surround = (ushort) ( 1 ) ; __context__.SourceCodeLine = 156;
+        AUDIOSETTINGS . Surround = 1 ; __context__.SourceCodeLine = 156;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1313,7 +1313,7 @@ object SURROUND_OFF_OnPush_21 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 157;
-        AUDIOSETTINGS . Surround = (ushort) ( 0 ) ; __context__.SourceCodeLine = 157;
+        AUDIOSETTINGS . Surround = 0 ; __context__.SourceCodeLine = 157;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1377,7 +1377,7 @@ object BASS_ENHANCEMENT_ON_OnPush_24 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 161;
-        AUDIOSETTINGS . BassEnhancement = (ushort) ( 1 ) ; __context__.SourceCodeLine = 161;
+        AUDIOSETTINGS . BassEnhancement = 1 ; __context__.SourceCodeLine = 161;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1397,7 +1397,7 @@ object BASS_ENHANCEMENT_OFF_OnPush_25 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 162;
-        AUDIOSETTINGS . BassEnhancement = (ushort) ( 0 ) ; __context__.SourceCodeLine = 162;
+        AUDIOSETTINGS . BassEnhancement = 0 ; __context__.SourceCodeLine = 162;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1605,7 +1605,7 @@ object HIGH_PASS_ON_OnPush_35 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 174;
-        AUDIOSETTINGS . HighPass = (ushort) ( 1 ) ; __context__.SourceCodeLine = 174;
+        AUDIOSETTINGS . HighPass = 1 ; __context__.SourceCodeLine = 174;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1625,7 +1625,7 @@ object HIGH_PASS_OFF_OnPush_36 ( Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 175;
-        AUDIOSETTINGS . HighPass = (ushort) ( 0 ) ; __context__.SourceCodeLine = 175;
+        AUDIOSETTINGS . HighPass = 0 ; __context__.SourceCodeLine = 175;
         AUDIOSETTINGS . Send ( ) ; 
         
         
@@ -1885,7 +1885,7 @@ object ANY_LEVEL_OnChange_47 ( Object __EventInfo__ )
         // sends nothing until it stops.
         CreateWait ( "UPDATEANALOGWAIT" , 15 , UPDATEANALOGWAIT_Callback ) ;
         __context__.SourceCodeLine = 194;
-        RetimeWait ( (int)( 15 ) , "UPDATEANALOGWAIT" ) ; 
+        RetimeWait ( 15 , "UPDATEANALOGWAIT" ) ; 
         
         
     }
@@ -1911,7 +1911,7 @@ public override object FunctionMain (  object __obj__ )
         // read only after this returns.
         WaitForInitializationComplete ( ) ; 
         __context__.SourceCodeLine = 202;
-        SW41 . HostName = (string) ( HOST_NAME . ToString() ) ; 
+        SW41 . HostName = HOST_NAME . ToString() ; 
         __context__.SourceCodeLine = 203;
         // Swap in SW41's own settings and source objects. The instances created in
         // LogosSimplSharpInitialize are dropped here. Any value an input event stored in them
