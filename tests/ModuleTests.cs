@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The module's jobs, each through the module as the host starts it, against the switcher stand-in.</summary>
+    /// <summary>What the module does, each part through the module as the host starts it, against the switcher stand-in.</summary>
     public class ModuleTests
     {
         [Fact]
